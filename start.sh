@@ -2,7 +2,7 @@
 # Starts MariaDB, loads the schema, builds the site and serves it on http://127.0.0.1:8080/
 set -e
 cd "$(dirname "$0")"
-site=$PWD/src/expand/______
+site=$PWD/src/expand
 mkdir -p run
 service mariadb start
 mariadb < $site/schema.sql
